@@ -1,0 +1,19 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmRegisterMountRequest : SmRequest
+    {
+        public SmRegisterMountRequest() : base()
+        {
+            this.mount = new SmMount();
+        }
+
+        [DataMember(Order = 0)]
+        public SmMount mount { get; set; }
+
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class DeleteLunMappingRequest : SmRequestBase
+    {
+        [DataMember(Order=0)]
+        public string Path { get; set; }
+
+        [DataMember(Order = 1)]
+        public string Igroup { get; set; }
+
+        [DataMember(Order = 2)]
+        public string StorageSystem { get; set; }
+
+        [DataMember(Order = 3)]
+        public string Uuid { get; set; }
+
+        [DataMember(Order = 4)]
+        public string SerialNumber { get; set; }
+
+        public DeleteLunMappingRequest() : base() { }
+
+        public DeleteLunMappingRequest(SmRequestBase smRequestBase) : base(smRequestBase) { }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class DeleteLunMappingResponse : SmResponseBase
+    {
+        [DataMember(Order=0)]
+        public SDMessage Result { get; set; }
+        [DataMember(Order = 1)]
+        public Lun LunInfo { get; set; }
+
+        public DeleteLunMappingResponse() : base()
+        {
+            Result = new SDMessage();
+        }
+
+        public DeleteLunMappingResponse(SDMessage result)
+        {
+            Result = result;
+        }
+    }
+}

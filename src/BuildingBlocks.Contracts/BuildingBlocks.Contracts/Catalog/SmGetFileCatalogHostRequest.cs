@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts.Catalog
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmGetFileCatalogHostRequest : SmRequest
+    {
+        public SmFileCatalogHost fileCatalogHost { get; set; }
+
+        public SmGetFileCatalogHostRequest()
+        {
+            fileCatalogHost = new SmFileCatalogHost();
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmDetachPolicyRequest : SmRequest
+    {
+        [DataMember(Order = 0)]
+        public string PolicyName { get; set; }
+
+        [DataMember(Order = 1)]
+        public long PolicyId { get; set; }
+
+        [DataMember(Order = 2)]
+        public string ProtectionGroupName { get; set; }
+
+        [DataMember(Order = 3)]
+        public long ProtectionGroupId { get; set; }
+
+        [DataMember(Order = 4)]
+        public string SchedulderName { get; set; }
+
+        [DataMember(Order = 5)]
+        public List<string> BackupPolicies { get; set; }
+
+        [DataMember(Order = 6)]
+        public SmObject SchedulerSQLInstance { get; set; }
+
+        [DataMember(Order = 7)]
+        public long SchedulerId { get; set; }
+		
+		[DataMember(Order = 8)]
+        public List<SmHost> HostsToDelete { get; set; }
+        
+        public SmDetachPolicyRequest()
+        {
+            this.BackupPolicies = new List<string>();
+			this.HostsToDelete = new List<SmHost>();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmDeleteProxyVMRequest : SmRequest
+    {
+        #region Datamembers
+        [DataMember(Order = 0)]
+        public String VMUuid { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts {
+
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmRegisterVcenterServerResponse : SmResponse { }
+}

@@ -1,0 +1,7 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    public interface IFCPManagement
+    {
+        SDGetFCPInitiatorResponse SDGetFCPInitiator(SDGetFCPInitiatorRequest request);
+    }
+}

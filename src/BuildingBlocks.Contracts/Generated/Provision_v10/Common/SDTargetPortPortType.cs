@@ -1,0 +1,17 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum SDTargetPortPortType {
+        
+        /// <remarks/>
+        iscsi,
+        
+        /// <remarks/>
+        fcp,
+    }
+}

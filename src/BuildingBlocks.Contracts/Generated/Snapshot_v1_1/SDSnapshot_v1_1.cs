@@ -1,0 +1,50 @@
+#pragma warning disable 1591
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial interface SDSnapshot_v1_1
+    {
+        // CODEGEN: Generating message contract since the operation SDSnapshotCreate is neither RPC nor document wrapped.
+        SDSnapshotCreateResponse SDSnapshotCreate(SDSnapshotCreateRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotDelete is neither RPC nor document wrapped.
+        SDSnapshotDeleteResponse SDSnapshotDelete(SDSnapshotDeleteRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotsDelete is neither RPC nor document wrapped.
+        SDSnapshotsDeleteResponse SDSnapshotsDelete(SDSnapshotsDeleteRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotCanCreateFlexClone is neither RPC nor document wrapped.
+        SDSnapshotCanCreateFlexCloneResponse SDSnapshotCanCreateFlexClone(SDSnapshotCanCreateFlexCloneRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotCapabilityInfo is neither RPC nor document wrapped.
+        SDSnapshotCapabilityInfoResponse SDSnapshotCapabilityInfo(SDSnapshotCapabilityInfoRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotConnect is neither RPC nor document wrapped.
+        SDSnapshotConnectResponse1 SDSnapshotConnect(SDSnapshotConnectRequest1 request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotJobResult is neither RPC nor document wrapped.
+        SDSnapshotJobResultResponse SDSnapshotJobResult(SDSnapshotJobResultRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotJobStatus is neither RPC nor document wrapped.
+        SDSnapshotJobStatusResponse SDSnapshotJobStatus(SDSnapshotJobStatusRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotRename is neither RPC nor document wrapped.
+        SDSnapshotRenameResponse SDSnapshotRename(SDSnapshotRenameRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotsRename is neither RPC nor document wrapped.
+        SDSnapshotsRenameResponse SDSnapshotsRename(SDSnapshotsRenameRequest request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotRestore is neither RPC nor document wrapped.
+        SDSnapshotRestoreResponse1 SDSnapshotRestore(SDSnapshotRestoreRequest1 request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotDisconnect is neither RPC nor document wrapped.
+        SDSnapshotDisconnectResponse1 SDSnapshotDisconnect(SDSnapshotDisconnectRequest1 request);
+
+        // CODEGEN: Generating message contract since the operation SDSnapshotSetAttributes is neither RPC nor document wrapped.
+        SDSnapshotSetAttributesResponse SDSnapshotSetAttributes(SDSnapshotSetAttributesRequest request);
+    }
+}
+
+#pragma warning restore 1591

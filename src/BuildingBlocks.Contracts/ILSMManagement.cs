@@ -1,0 +1,9 @@
+using System.CodeDom.Compiler;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    public interface LSMManagement
+    {
+        UpdateVserverRootVolumeForLSMResponse UpdateVserverRootVolumeForLSM(UpdateVserverRootVolumeForLSMRequest request);
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmCreateArchiveDataResponse : SmResponse
+    {
+        public SmCreateArchiveDataResponse(): base()
+        {
+
+        }
+    }
+
+}

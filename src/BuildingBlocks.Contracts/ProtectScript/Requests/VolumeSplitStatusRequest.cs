@@ -1,0 +1,9 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    public class VolumeSplitStatusRequest : VolumeSplitRequest
+    {
+        public VolumeSplitStatusRequest()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    public class SmGetAllObjectBucketsRequest : SmRequest
+    {
+    }
+}

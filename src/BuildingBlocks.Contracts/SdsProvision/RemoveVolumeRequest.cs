@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract]
+    public class RemoveVolumeRequest
+    {
+        public RemoveVolumeRequest()
+        {
+        }
+
+        public RemoveVolumeRequest(string volume, string storageSystem)
+        {
+            this.Name = volume;
+            this.StorageSystem = storageSystem;
+        }
+
+        public RemoveVolumeRequest(string volume, string storageSystem, string vServer)
+        {
+            this.Name = volume;
+            this.StorageSystem = storageSystem;
+            this.VServerContext = vServer;
+        }
+
+        [DataMember]
+        public String Name { get; set; }
+
+        [DataMember]
+        public String StorageSystem { get; set; }
+
+        public String VServerContext { get; set; }
+    }
+}

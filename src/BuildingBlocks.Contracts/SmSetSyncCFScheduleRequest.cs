@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable()]
+    [DataContract(Name = "SmSetSyncCFScheduleRequest", Namespace = "")]
+    public class SmSetSyncCFScheduleRequest : SmRequest
+    {
+        public SmSetSyncCFScheduleRequest()
+        {
+        }
+
+        [DataMember(Order = 0)]
+        public CFShcheduleChoice SyncTime { get; set; }
+        [DataMember(Order = 1)]
+        public Int64 RunAsId { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.Serialization.DataContract(Name = "errorType")]
+    public class errorType : baseDataType {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Runtime.Serialization.DataMember()]
+        public messageType errorMessage {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Runtime.Serialization.DataMember()]
+        public messageType causeMessage {
+            get;
+            set;
+        }
+        public errorType() {
+            this.causeMessage = new messageType();
+            this.errorMessage = new messageType();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+	[DataContract(Namespace="")]
+	[Serializable()]
+	public class SmAddLicenseResponse : SmResponse 
+	{
+		public SmAddLicenseResponse() : base() { }
+	}
+}

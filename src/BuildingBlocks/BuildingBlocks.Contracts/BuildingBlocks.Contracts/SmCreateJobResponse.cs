@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+	[DataContract(Namespace="")]
+	[Serializable()]
+	public class SmCreateJobResponse : SmResponse 
+	{
+		public SmCreateJobResponse() : base() 
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+	[DataContract(Namespace="")]
+	[Serializable()]
+	public class SmDeleteJobArchiveResponse : SmResponse 
+	{
+		public SmDeleteJobArchiveResponse() : base() { }
+
+	}
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts.Virtualization
+{
+	public enum ShutdownActionState
+	{
+		[EnumMember]
+		OfflineResource,
+		[EnumMember]
+		FailResource
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmDeleteCloneResponse : SmResponse
+    {
+        public SmDeleteCloneResponse()
+        {
+        }
+    }
+}

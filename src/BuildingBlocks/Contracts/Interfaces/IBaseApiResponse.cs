@@ -1,0 +1,12 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts.Interfaces
+{
+  public interface IStorageApiResponse
+  {    
+    #region Properties
+    
+    SDMessage Result { get; set; }
+    
+    #endregion
+
+  }
+}

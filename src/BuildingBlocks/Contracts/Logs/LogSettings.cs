@@ -1,0 +1,13 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts.Logs
+{
+  public enum LogLevel
+  {
+    All,
+    Debug,
+    Info,
+    Warn,
+    Error,
+    Fatal,
+    Off
+  };
+}

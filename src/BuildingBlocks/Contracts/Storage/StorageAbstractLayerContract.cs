@@ -1,0 +1,7 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+  public interface StorageAbstractionLayer
+  {
+    CreateBackupResponse Backup( CreateBackupRequest request );
+  }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmUnInstallPluginOnHostsRequest : SmRequest
+    {
+        [DataMember(Order = 0)]
+        public List<SmHost> UnInstallHosts;
+
+        public SmUnInstallPluginOnHostsRequest ()
+        {
+            UnInstallHosts = new List<SmHost>();
+        }
+    }
+}

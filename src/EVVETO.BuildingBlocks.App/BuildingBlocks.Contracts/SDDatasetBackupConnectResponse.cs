@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SDDatasetBackupConnectResponse
+    {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SDMessage Message;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public StorageResourceMapping[] ConnectedStorageResources;
+        
+        public SDDatasetBackupConnectResponse() {
+        }
+        
+        public SDDatasetBackupConnectResponse(SDMessage Message, StorageResourceMapping[] ConnectedStorageResources) {
+            this.Message = Message;
+            this.ConnectedStorageResources = ConnectedStorageResources;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SDDatasetProtectResponse
+    {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SDMessage Message;
+        
+        public SDDatasetProtectResponse() {
+        }
+        
+        public SDDatasetProtectResponse(SDMessage Message) {
+            this.Message = Message;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,25 @@
+#pragma warning disable 1591
+
+#pragma warning disable 1591
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class SDProvisionGetOperationStatusResponse : SmResponseBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SDMessage Message;
+        
+        public SDProvisionGetOperationStatusResponse() {
+        }
+        
+        public SDProvisionGetOperationStatusResponse(SDMessage Message) {
+            this.Message = Message;
+        }
+    }
+}

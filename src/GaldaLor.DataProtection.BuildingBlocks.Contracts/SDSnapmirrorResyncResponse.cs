@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+
+#pragma warning disable 1591
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class SDSnapmirrorResyncResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SDMessage Message;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public SnapMirrorRelationshipStatus[] SnapMirrorRelationshipStatus;
+        
+        public SDSnapmirrorResyncResponse() {
+        }
+        
+        public SDSnapmirrorResyncResponse(SDMessage Message, SnapMirrorRelationshipStatus[] SnapMirrorRelationshipStatus) {
+            this.Message = Message;
+            this.SnapMirrorRelationshipStatus = SnapMirrorRelationshipStatus;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class DeleteLUNRequest : SmRequestBase
+    {
+        [DataMember(Order = 0)]
+        public List<SDStorageResource> Resources { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmRegisterDomainResponse : SmResponse
+    {
+        public SmRegisterDomainResponse()
+        {
+        }
+    }
+
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmUnRegisterDomainResponse : SmResponse
+    {
+        public SmUnRegisterDomainResponse()
+        {
+
+        }
+    }
+
+}

@@ -1,0 +1,25 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class UnMapLUNResponse : SmResponseBase
+    {
+        [DataMember(Order = 0)]
+        public SDMessage Result { get; set; }
+
+        [DataMember(Order = 1)]
+        public List<MapResult> MapResults { get; set; }
+
+        public UnMapLUNResponse()
+        {
+            MapResults = new List<MapResult>();
+            Result = new SDMessage();
+            Result.SDError = 0;
+            Result.Message = string.Empty;
+        }
+    }
+}

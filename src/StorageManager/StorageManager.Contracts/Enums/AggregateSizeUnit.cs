@@ -1,0 +1,7 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    public enum AggregateSizeUnit
+    {
+        MB, GB
+    }
+}

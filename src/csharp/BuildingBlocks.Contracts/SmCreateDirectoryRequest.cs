@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmCreateDirectoryRequest : SmRequest
+    {
+        public SmCreateDirectoryRequest()
+        {
+            Directories = new List<SmFile>();
+        }
+
+        [DataMember(Order = 0)]
+        public List<SmFile> Directories { set; get; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using GaldaLor.DataProtection.BuildingBlocks.Contracts;
+
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
+{
+    [Serializable]
+    [DataContract(Namespace = "")]
+    public class SmCreateEventRequest : SmRequest
+    {
+        [DataMember(Order = 0)]
+        public SmEvent Event { get; set; }
+    }
+}

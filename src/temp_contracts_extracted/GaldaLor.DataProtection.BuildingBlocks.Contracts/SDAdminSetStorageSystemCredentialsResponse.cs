@@ -1,0 +1,19 @@
+namespace GaldaLor.DataProtection.BuildingBlocks.Contracts {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SDAdminSetStorageSystemCredentialsResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SDMessage Message;
+        
+        public SDAdminSetStorageSystemCredentialsResponse() {
+        }
+        
+        public SDAdminSetStorageSystemCredentialsResponse(SDMessage Message) {
+            this.Message = Message;
+        }
+    }
+}
