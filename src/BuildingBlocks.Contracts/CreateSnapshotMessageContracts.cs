@@ -268,11 +268,11 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public SDCreateSnapshot1Response(Exception ex)
         {
             if (ex is  NsfException)
-                Message = ex as NsfException;
+                Message = (SDMessage)(ex as NsfException);
             else
             {
 
-                Message = new NsfException(ex);
+                Message = (SDMessage)new NsfException(ex);
             }
         }
 

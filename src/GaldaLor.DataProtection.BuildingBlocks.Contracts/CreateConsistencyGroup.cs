@@ -48,7 +48,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             this.StorageVolumes = storageVolumes;
             this.Snapshot = snapshotName;
             this.StorageSystemId = storageSystemId;
-            this.Timeout = (TimeoutSeletor)(cgPriority.HasValue ? (int)(cgPriority.Value) : (int)(TimeoutSeletor.Urgent));
+            this.Timeout = (TimeoutSeletor)(cgPriority.HasValue ? (int)(cgPriority.Value) : (int)(TimeoutSeletor.urgent));
         }
 
         public override string ToString()

@@ -231,7 +231,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts.DataCollection
 
                 case StorageLocationEnum.SnapMirror:
                 case StorageLocationEnum.SnapVault:
-                case StorageLocationEnum.MirrorVault:
+                case StorageLocationEnum.MirrorAndVault:
                     this.Category = "Secondary";
                     RelationshipType = storageLocation.ToString();
                     break;

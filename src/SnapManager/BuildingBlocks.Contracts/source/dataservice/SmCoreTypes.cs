@@ -63,8 +63,8 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
             switch (self)
             {
-                case SDPlatformType.SD_Hardware_7_Mode:
-                case SDPlatformType.SD_Hardware_C_Mode:
+                case SDPlatformType.FAS:
+                case SDPlatformType.AFF:
                     return true;
             }
 
@@ -85,9 +85,9 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
             switch (self)
             {
-                case SmLicenseType.DATAONTAP_TRIAL:
-                case SmLicenseType.DOT_HW_TRIAL:
-                case SmLicenseType.DOT_SPECTRA_TRIAL:
+                case SmLicenseType.SnapCenterStandardTrial:
+                case SmLicenseType.SnapCenterAdancedTrial:
+                case SmLicenseType.SnapCenterFileServiceTrial:
                     return true;
             }
 
