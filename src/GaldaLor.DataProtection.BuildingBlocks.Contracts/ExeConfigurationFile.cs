@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 
 namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
@@ -41,10 +43,19 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         private void GenerateAspNetConfigurationFileInfo()
         {
+            GenerateConfigurationFileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "web.config"));
         }
 
         private void GeneratePowerShellConfigurationFileInfo()
         {
+            GenerateConfigurationFileInfo(Process.GetCurrentProcess().MainModule.FileName + ".config");
+        }
+
+        private void GenerateConfigurationFileInfo(string originalFilePath)
+        {
+            FilePathOriginal = originalFilePath;
+            FilePath = Path.Combine(Path.GetTempPath(), Path.GetFileName(originalFilePath));
+            TempConfigFileExists = File.Exists(FilePath);
         }
     }
 }
