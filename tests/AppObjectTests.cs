@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
-using System.Runtime.Serialization;
 using GaldaLor.DataProtection.BuildingBlocks.Contracts;
 using Xunit;
 
@@ -96,18 +94,12 @@ namespace Contracts.Tests
             response.Job.Id = 11;
             response.Report.Add(new SmRecoveryReport { SmJobId = 11, Status = "Completed", Resource = new SmSqlDb { Name = "db1", LogBackupDirectory = new SmAppFile { Path = @"H:\log" } } });
 
-            var serializer = new DataContractSerializer(typeof(SmRecoveryReportResponse));
-            using (var stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, response);
-                stream.Position = 0;
-                var received = (SmRecoveryReportResponse)serializer.ReadObject(stream);
+            var received = MessageContractTests.DataContractRoundTrip(response);
 
-                Assert.Equal(11, received.Job.Id);
-                var db = Assert.IsType<SmSqlDb>(received.Report[0].Resource);
-                Assert.Equal(@"H:\log", db.LogBackupDirectory.Path);
-                Assert.False(received.Result.Failed());
-            }
+            Assert.Equal(11, received.Job.Id);
+            var db = Assert.IsType<SmSqlDb>(received.Report[0].Resource);
+            Assert.Equal(@"H:\log", db.LogBackupDirectory.Path);
+            Assert.False(received.Result.Failed());
         }
     }
 }

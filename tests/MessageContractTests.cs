@@ -19,7 +19,7 @@ namespace Contracts.Tests
             return parent;
         }
 
-        private static T DataContractRoundTrip<T>(T value)
+        internal static T DataContractRoundTrip<T>(T value)
         {
             var serializer = new DataContractSerializer(typeof(T));
             using (var stream = new MemoryStream())

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Net;
-using System.Runtime.Serialization;
-using System.IO;
 using GaldaLor.DataProtection.BuildingBlocks.Contracts;
 using GaldaLor.DataProtection.BuildingBlocks.Contracts.Cifs;
 using GaldaLor.DataProtection.BuildingBlocks.Contracts.Ems;
@@ -70,15 +68,9 @@ namespace Contracts.Tests
             Assert.Equal("corp.example.com", clone.Domain);
             Assert.Equal(new[] { "10.0.0.5" }, clone.IPAddresses);
 
-            var serializer = new DataContractSerializer(typeof(SDStorageSystemId));
-            using (var stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, clone);
-                stream.Position = 0;
-                var received = (SDStorageSystemId)serializer.ReadObject(stream);
-                Assert.True(received.UsercontextInsensitiveEquals(cluster));
-                Assert.Equal(SDPlatformType.AFF, received.PlatformType);
-            }
+            var received = MessageContractTests.DataContractRoundTrip(clone);
+            Assert.True(received.UsercontextInsensitiveEquals(cluster));
+            Assert.Equal(SDPlatformType.AFF, received.PlatformType);
         }
 
         [Fact]
