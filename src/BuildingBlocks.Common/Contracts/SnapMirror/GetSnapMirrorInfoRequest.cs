@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
@@ -12,7 +13,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public string StorageSystem { get; set; }
 
         [DataMember]
-        public string StorageVolume { set { StorageVolumes = new List<string> { value }; } }
+        public string StorageVolume { get { return StorageVolumes == null ? null : StorageVolumes.FirstOrDefault(); } set { StorageVolumes = new List<string> { value }; } }
 
         [DataMember]
         public IEnumerable<string> StorageVolumes { get; set; }
