@@ -8,6 +8,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
     [DataContract]
     public class SetRetentionPolicyRuleResponse : SmResponseBase
     {
+        [DataMember]
         public SDMessage Result { get; set; }
 
         [DataMember]
