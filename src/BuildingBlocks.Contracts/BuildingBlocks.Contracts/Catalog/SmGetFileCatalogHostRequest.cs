@@ -7,6 +7,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts.Catalog
     [DataContract(Namespace = "")]
     public class SmGetFileCatalogHostRequest : SmRequest
     {
+        [DataMember]
         public SmFileCatalogHost fileCatalogHost { get; set; }
 
         public SmGetFileCatalogHostRequest()
