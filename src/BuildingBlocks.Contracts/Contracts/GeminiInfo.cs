@@ -72,7 +72,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public override string ToString()
         {
             var objDiskGroup = new SDDiskGroup();
-            var strDiskGroup = objDiskGroup.ToString();
+            var strDiskGroup = base.ToString();
             return strDiskGroup;
         }
     }
