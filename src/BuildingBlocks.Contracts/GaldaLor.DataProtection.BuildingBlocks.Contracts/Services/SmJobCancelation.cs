@@ -58,7 +58,8 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         /// <param name="observer"></param>
         public void Subscribe(ISmCancelJobObserver observer)
         {
-            observers.Add(observer);
+            lock (syncRoot)
+                observers.Add(observer);
         }
 
         /// <summary>
@@ -67,7 +68,8 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         /// <param name="observer"></param>
         public void UnSubscribe(ISmCancelJobObserver observer)
         {
-            observers.Remove(observer);
+            lock (syncRoot)
+                observers.Remove(observer);
         }
 
         /// <summary>
@@ -77,7 +79,10 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
             SMResult result = new SMResult();
             bool foundCanceleR = false;
-            foreach (ISmCancelJobObserver observer in observers)
+            List<ISmCancelJobObserver> snapshot;
+            lock (syncRoot)
+                snapshot = new List<ISmCancelJobObserver>(observers);
+            foreach (ISmCancelJobObserver observer in snapshot)
             {
                 try
                 {
