@@ -64,6 +64,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         /// </summary>
         public GetQtreesRequest(string storageSystemId)
         {
+            this.Volumes = new List<string>();
             this.StorageSystemId = storageSystemId;
         }
 
