@@ -42,6 +42,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         /// ignored in case of full fetch of volumes.
         /// 
         /// </summary>
+        [DataMember()]
         public bool? GetFlexCloneLevel { get; set; }
 
         [DataMember()]
