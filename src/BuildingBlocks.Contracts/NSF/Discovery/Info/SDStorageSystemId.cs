@@ -455,7 +455,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         public string ResolveSVM(string vServerIPOrName)
         {
-            if (!string.IsNullOrEmpty(vServerIPOrName))
+            if (!string.IsNullOrEmpty(vServerIPOrName) && this.VServerInterfaceList != null)
             {
                 List<VServerInterface> matchedInterfaces = this.VServerInterfaceList.FindAll(
                     delegate(VServerInterface i)
