@@ -346,6 +346,22 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             VolumeUuid = volume.VolumeUuid;
             OwningVserverName = volume.OwningVserverName;
             PhysicalUsed = volume.PhysicalUsed;
+            Ranges = volume.Ranges;
+            VolumeType = volume.VolumeType;
+            IsProtected = volume.IsProtected;
+            StorageVmKey = volume.StorageVmKey;
+            VolumeKey = volume.VolumeKey;
+            VolumeInstanceUuid = volume.VolumeInstanceUuid;
+            Size = volume.Size;
+            IsRootVolume = volume.IsRootVolume;
+            IsSelectable = volume.IsSelectable;
+            StorageKey = volume.StorageKey;
+            ProtectionStatus = volume.ProtectionStatus;
+            ComplianceStatus = volume.ComplianceStatus;
+            StatusMessage = volume.StatusMessage;
+            SVMSloKey = volume.SVMSloKey;
+            VolumeSloKey = volume.VolumeSloKey;
+            SpaceGuarantee = volume.SpaceGuarantee;
         }
 
         public override List<SDStorageFootprint> GetStorageFootprint()
