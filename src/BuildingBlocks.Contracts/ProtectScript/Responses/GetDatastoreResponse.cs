@@ -18,7 +18,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             Result.SDError = (int) SDError.ErrorSuccess;
         }
 
-        public GetDatastoreResponse(List<Datastore> datastoreList)
+        public GetDatastoreResponse(List<Datastore> datastoreList) : this()
         {
             Datastores = datastoreList;
         }
