@@ -34,6 +34,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         [DataMember]
         public String StorageSystem { get; set; }
 
+        [DataMember]
         public String VServerContext { get; set; }
     }
 }
