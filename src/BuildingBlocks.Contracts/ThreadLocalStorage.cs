@@ -35,6 +35,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             {
                 if (smRequestBase == null || smRequestBase.UserOperationContext == null || smRequestBase.UserOperationContext.User == null)
                 {
+                    Thread.SetData(Thread.GetNamedDataSlot(KEY), null);
                     return;
                 }
 
