@@ -26,7 +26,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public IEnumerable<ShadowCopyEmsInfo> ShadowCopyEmsInfoList
         {
             get { return results; }
-            set { results = value as List<ShadowCopyEmsInfo>; }
+            set { results = value as List<ShadowCopyEmsInfo> ?? (value != null ? value.ToList() : null); }
         }
 
         public void AddShadowCopyEmsMessageInfo(ShadowCopyEmsInfo info) 
