@@ -115,7 +115,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
             if (this.ResourceName == null)
                 return string.Empty.GetHashCode();
-            return this.ResourceName.GetHashCode();
+            return System.StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.ResourceName);
         }
     }
 }
