@@ -39,7 +39,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
                 uriForWSDL = uriForWSDL.TrimEnd(charsToTrim);
             }
             return string.Format("InterfaceName: {0}\nVersion: {1}\nURLForInterface: {2}\nURLForWSDL: {3}\n",
-                this.InterfaceName, this.Version.ToString(), uriForInterface, uriForWSDL);
+                this.InterfaceName, this.Version, uriForInterface, uriForWSDL);
 
         }
 
