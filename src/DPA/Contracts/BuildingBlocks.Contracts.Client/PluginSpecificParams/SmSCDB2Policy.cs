@@ -13,7 +13,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         public static readonly string DB2_CMD = "DB2_CMD";
 
-        List<string> preDefinedKeys = new List<string>()
+        static readonly List<string> preDefinedKeys = new List<string>()
             { DB2_CMD
             };
 
