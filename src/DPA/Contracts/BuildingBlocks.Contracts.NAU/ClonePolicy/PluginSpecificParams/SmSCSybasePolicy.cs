@@ -19,7 +19,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public static readonly string SYBASE_TRAN_DUMP_COMPRESS = "SYBASE_TRAN_DUMP_COMPRESS";
         public static readonly string SYBASE_TRAN_DUMP_FORMAT = "SYBASE_TRAN_DUMP_FORMAT";
         
-        List<string> preDefinedKeys = new List<string>()
+        static readonly List<string> preDefinedKeys = new List<string>()
             { SYBASE_ISQL_CMD,
               SYBASE_MANIFEST,
               SYBASE_MANIFEST_DELETE,
