@@ -190,6 +190,17 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             }
             Tag = copy.Tag;
             IsInternal = copy.IsInternal;
+            EnableEmailAttachment = copy.EnableEmailAttachment;
+            if (copy.VerificationSettings != null)
+            {
+                VerificationSettings = new List<SmBackupPolicyVerificationSettings>();
+                VerificationSettings.AddRange(copy.VerificationSettings);
+            }
+            if (copy.BackupServers != null)
+            {
+                BackupServers = new List<SmBackupServer>();
+                BackupServers.AddRange(copy.BackupServers);
+            }
         }
 
     }
