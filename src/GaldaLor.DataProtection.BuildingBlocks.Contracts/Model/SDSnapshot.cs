@@ -150,6 +150,8 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             if (sdSnapshot.Consistent.HasValue && sdSnapshot.Consistent.HasValue)
                 Consistent = sdSnapshot.Consistent;
 
+            SnapmirrorLabel = sdSnapshot.SnapmirrorLabel;
+
             if (sdSnapshot.AfsUsed.HasValue && sdSnapshot.AfsUsed.HasValue)
                 AfsUsed = sdSnapshot.AfsUsed;
             if (sdSnapshot.CompressSavings.HasValue && sdSnapshot.CompressSavings.HasValue)
