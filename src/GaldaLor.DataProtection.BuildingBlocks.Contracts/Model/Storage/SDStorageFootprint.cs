@@ -133,6 +133,8 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
             if (storageFootprint == null)
                 return false;
+            if (this.StorageSystemResource == null || storageFootprint.StorageSystemResource == null)
+                return this.StorageSystemResource == null && storageFootprint.StorageSystemResource == null;
             if ((this.StorageSystemResource.ResourceType == storageFootprint.StorageSystemResource.ResourceType) && 
                 (this.StorageSystemResource.ResourceName.Equals(storageFootprint.StorageSystemResource.ResourceName)))
                 return true;
