@@ -24,6 +24,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
     public enum HyperVisorType {
         
         /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
         unknown,
         
         /// <remarks/>
