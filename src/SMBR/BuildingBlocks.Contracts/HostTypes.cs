@@ -99,6 +99,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             destination.ControllerOntapRevision = ControllerOntapRevision;
             destination.ControllerModel = ControllerModel;
             destination.IScsiTarget = IScsiTarget;
+            destination.FcpTarget = FcpTarget;
         }
 
         public string ControllerMode
