@@ -67,10 +67,13 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
         }
 
+        [DataMember]
         public EUMView view { get; set; }
 
+        [DataMember]
         public List<EUMAjax> ajax { get; set; }
 
+        [DataMember]
         public List<EUMData> data { get; set; }
     }
 }
