@@ -14,8 +14,10 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         }
 
+        [DataMember]
         public List<string> SessionIds { get; set; }
 
+        [DataMember]
         public string JsonEUMStats { get; set; }
     }
 }
