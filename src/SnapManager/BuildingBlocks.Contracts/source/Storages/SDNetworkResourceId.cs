@@ -54,6 +54,16 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             return other != null && string.Equals(Name, other.Name, StringComparison.OrdinalIgnoreCase);
         }
 
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as SDNetworkResourceId);
+        }
+
+        public override int GetHashCode()
+        {
+            return Name == null ? 0 : StringComparer.OrdinalIgnoreCase.GetHashCode(Name);
+        }
+
         public override string ToString()
         {
             return Name;
