@@ -102,6 +102,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public SDGetStorageConnectionRequest(SDConfigurationStorageConnectionSetting[] settingsToGet, SDGetStorageConnectionRequest request): base(request)
         {
             SettingsToGet = settingsToGet;
+            GetAllSettings = request.GetAllSettings;
         }
     }
 
@@ -171,6 +172,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             : base(request)
         {
             SettingsToRemove = storageConnectionSettings;
+            RemoveAllSettings = request.RemoveAllSettings;
             HostOnly = request.HostOnly;
             IsForwardRequest = request.IsForwardRequest;
         }
