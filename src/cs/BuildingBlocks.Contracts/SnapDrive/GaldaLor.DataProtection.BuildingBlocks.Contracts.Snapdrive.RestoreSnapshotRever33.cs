@@ -45,18 +45,18 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             if (FileLevelRestore)
             {
                 if (!string.IsNullOrEmpty(this.Path))
-                    stringBuilder.AppendFormat(" -Path " + this.Path);
+                    stringBuilder.Append(" -Path " + this.Path);
                 if (NoRecursiveRestore)
                     stringBuilder.AppendFormat(" -NoRecursiveRestore");
             }
             else
             {
                 if (!string.IsNullOrEmpty(this.StorageVolume))
-                    stringBuilder.AppendFormat(" -Volume " + this.StorageVolume);
+                    stringBuilder.Append(" -Volume " + this.StorageVolume);
             }
 
             if (!string.IsNullOrEmpty(this.Snapshot))
-                stringBuilder.AppendFormat(" -Snapshot " + this.Snapshot);
+                stringBuilder.Append(" -Snapshot " + this.Snapshot);
             return stringBuilder.ToString();
         }
     }
@@ -96,13 +96,13 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             {
                 foreach (RestoreSnapshotResult value in this.SnapshotResults)
                 {
-                    sb.AppendFormat(string.Format("Restore Snapshot Result on {0}\r\n", value.ToString()));
+                    sb.Append(string.Format("Restore Snapshot Result on {0}\r\n", value.ToString()));
                 }
             }
 
             if (this.Result != null)
             {
-                sb.AppendFormat(string.Format("Details: ID={0}, LogLevel={1}, SDError={2}, Message={3}\r\n", this.Result.ID.ToString(), this.Result.LogLevel.ToString(), this.Result.SDError.ToString(), this.Result.Message));
+                sb.Append(string.Format("Details: ID={0}, LogLevel={1}, SDError={2}, Message={3}\r\n", this.Result.ID.ToString(), this.Result.LogLevel.ToString(), this.Result.SDError.ToString(), this.Result.Message));
             }
 
             return sb.ToString();
@@ -138,17 +138,17 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             StringBuilder stringBuilder = new StringBuilder();
             if (!string.IsNullOrEmpty(this.StorageVolume))
             {
-                stringBuilder.AppendFormat(" Volume: " + this.StorageVolume);
+                stringBuilder.Append(" Volume: " + this.StorageVolume);
             }
 
             if (!string.IsNullOrEmpty(this.Snapshot))
             {
-                stringBuilder.AppendFormat(", Snapshot: " + this.Snapshot);
+                stringBuilder.Append(", Snapshot: " + this.Snapshot);
             }
 
             if (!string.IsNullOrEmpty(this.StorageSystem))
             {
-                stringBuilder.AppendFormat(", StorageSystem: " + this.StorageSystem);
+                stringBuilder.Append(", StorageSystem: " + this.StorageSystem);
             }
 
             return stringBuilder.ToString();
