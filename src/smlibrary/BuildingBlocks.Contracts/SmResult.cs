@@ -68,7 +68,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         }
 
         [DataMember(Order = 2)]
-        public List<SmErrorRecord> ErrorRecords { get; set; }
+        public List<SmErrorRecord> ErrorRecords { get; set; } = new List<SmErrorRecord>();
 
         public static SMResult Success
         {
