@@ -189,10 +189,9 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         public override int GetHashCode()
         {
-            int name = (Name == null ? 0 : Name.GetHashCode());
-            int host = (Host == null ? 0 : Host.GetHashCode());
+            int name = (Name == null ? 0 : Name.ToLower().GetHashCode());
 
-            return name ^ host;
+            return name;
         }
 
         public String GetDescription()
