@@ -546,10 +546,10 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
                 str.AppendFormat(" -Volume");
                 foreach (string v in StorageVolumes)
                 {
-                    str.AppendFormat(" " + v + ",");
+                    str.Append(" " + v + ",");
                 }
             }
-            if (!String.IsNullOrEmpty(Snapshot)) str.AppendFormat(" -Snapshot " + Snapshot);
+            if (!String.IsNullOrEmpty(Snapshot)) str.Append(" -Snapshot " + Snapshot);
             return str.ToString();
         }
 
@@ -590,11 +590,11 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
             {
                 foreach (GaldaLor.DataProtection.BuildingBlocks.Contracts.RemoveSnapshotResult snap in SnapshotResults)
                 {
-                    str.AppendFormat(String.Format("Remove Snapshot Result on {0}\r\n", snap.ToString()));
+                    str.Append(String.Format("Remove Snapshot Result on {0}\r\n", snap.ToString()));
                 }
             }
             if (Result != null)
-                str.AppendFormat(String.Format("Details: ID={0}, LogLevel={1}, SDError={2}, Message={3}\r\n", Result.ID.ToString(), Result.LogLevel.ToString(), Result.SDError.ToString(), Result.Message));
+                str.Append(String.Format("Details: ID={0}, LogLevel={1}, SDError={2}, Message={3}\r\n", Result.ID.ToString(), Result.LogLevel.ToString(), Result.SDError.ToString(), Result.Message));
 
             return str.ToString();
         }
@@ -636,10 +636,10 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public override string ToString()
         {
             System.Text.StringBuilder str = new System.Text.StringBuilder(String.Empty);
-            if (!String.IsNullOrEmpty(StorageVolume)) str.AppendFormat(" Volume: " + StorageVolume);
-            if (!String.IsNullOrEmpty(Snapshot)) str.AppendFormat(", Snapshot: " + Snapshot);
-            if (!String.IsNullOrEmpty(StorageSystem)) str.AppendFormat(", StorageSystem: " + StorageSystem);
-            if (!(String.IsNullOrEmpty(this.Message))) str.AppendFormat(", Result: " + this.Message );
+            if (!String.IsNullOrEmpty(StorageVolume)) str.Append(" Volume: " + StorageVolume);
+            if (!String.IsNullOrEmpty(Snapshot)) str.Append(", Snapshot: " + Snapshot);
+            if (!String.IsNullOrEmpty(StorageSystem)) str.Append(", StorageSystem: " + StorageSystem);
+            if (!(String.IsNullOrEmpty(this.Message))) str.Append(", Result: " + this.Message );
             return str.ToString();
         }
 
