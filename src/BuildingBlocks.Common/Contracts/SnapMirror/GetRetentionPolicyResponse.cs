@@ -9,6 +9,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
     [DataContract]
     public class GetRetentionPolicyResponse : SmResponseBase, IStorageApiResponse
     {
+        [DataMember]
         public SDMessage Result { get; set; }
 
         [DataMember]

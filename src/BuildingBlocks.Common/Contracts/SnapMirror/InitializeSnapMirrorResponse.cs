@@ -7,6 +7,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
     [DataContract]
     public class InitializeSnapMirrorResponse : SmResponseBase
     {
+        [DataMember]
         public SDMessage Result { get; set; }
 
         [DataMember]

@@ -8,6 +8,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
     [DataContract]
     public class RemoveRetentionPolicyRuleResponse : SmResponseBase
     {
+        [DataMember]
         public SDMessage Result { get; set; }
 
         [DataMember]
