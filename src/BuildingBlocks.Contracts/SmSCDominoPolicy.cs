@@ -25,7 +25,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public static readonly string DOMINO_DISABLE_REPLICATION = "DOMINO_DISABLE_REPLICATION";
         public static readonly string DOMINO_IGNORE_CORRUPTED_DB = "DOMINO_IGNORE_CORRUPTED_DB";
 
-        private List<string> preDefinedKeys = new List<string>() {
+        private static readonly List<string> preDefinedKeys = new List<string>() {
             DOMINO_CHANGE_INFO_PATH, DOMINO_DATABASE_TYPE,DOMINO_DISABLE_REPLICATION, DOMINO_IGNORE_CORRUPTED_DB,
         DOMINO_INI_PATH, DOMINO_RESTORE_FILE_PATH, DOMINO_RESTORE_TIME, LOTUS, NOTES_EXEC_DIRECTORY
         };

@@ -21,7 +21,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public static readonly string SQLCLICMD = "SQLCLICMD";
         public static readonly string XUSER_ENABLE = "XUSER_ENABLE";
 
-        List<string> preDefinedKeys = new List<string>()
+        static readonly List<string> preDefinedKeys = new List<string>()
             { DBMCLICMD,
               HANDLE_LOGWRITER,
               MAXDB_BG_SERVER_PREFIX,
