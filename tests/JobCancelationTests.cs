@@ -49,5 +49,21 @@ namespace Contracts.Tests
 
             Assert.Equal("No handler to cancel job Id:42", manager.SetCancel(42)._message);
         }
+
+        [Fact]
+        public void ObserverMayUnsubscribeWhileItIsNotified()
+        {
+            var manager = SmCancelJobManager.Instance;
+            Observer leaving = null;
+            leaving = new Observer(id =>
+            {
+                manager.UnSubscribe(leaving);
+                return true;
+            });
+            manager.Subscribe(leaving);
+
+            Assert.False(manager.SetCancel(5).Failed());
+            Assert.Equal("No handler to cancel job Id:5", manager.SetCancel(5)._message);
+        }
     }
 }

@@ -110,5 +110,16 @@ namespace Contracts.Tests
             Assert.Equal("/vol/v1/lun1", received.lunname);
             Assert.Equal(3, received.lunid);
         }
+
+        [Fact]
+        public void SnapMirrorMessagesKeepVolumesAndResultOverTheWire()
+        {
+            var request = DataContractRoundTrip(new GetSnapMirrorInfoRequest("svm1", new[] { "vol1", "vol2" }, ParentRequest()));
+            Assert.Equal(new[] { "vol1", "vol2" }, request.StorageVolumes);
+            Assert.Equal("token-42", request.GetToken());
+
+            var response = DataContractRoundTrip(new SetRetentionPolicyRuleResponse(new SDMessage { SDError = 5, Message = "policy not found" }, null));
+            Assert.Equal(5, response.Result.SDError);
+        }
     }
 }

@@ -103,5 +103,19 @@ namespace Contracts.Tests
             settings.OverrideSettings(null);
             Assert.Equal("20g", settings.Size);
         }
+
+        [Fact]
+        public void PoliciesReadFromTheWireSplitTheirKeys()
+        {
+            var db2 = MessageContractTests.DataContractRoundTrip(new SmSCDB2Policy { DB2Cmd = "db2cmd" });
+            var sybase = MessageContractTests.DataContractRoundTrip(new SmSCSybasePolicy { SybaseManifest = "m" });
+            var maxDb = MessageContractTests.DataContractRoundTrip(new SmSCMaxDBPolicy { SQLCliCmd = "sqlcli" });
+            var domino = MessageContractTests.DataContractRoundTrip(new SmSCDominoPolicy { DominoIniPath = @"C:\notes.ini" });
+
+            Assert.Equal(new[] { SmSCDB2Policy.DB2_CMD }, Keys(db2.GetPreDefinedParams()));
+            Assert.Equal(new[] { SmSCSybasePolicy.SYBASE_MANIFEST }, Keys(sybase.GetPreDefinedParams()));
+            Assert.Equal(new[] { SmSCMaxDBPolicy.SQLCLICMD }, Keys(maxDb.GetPreDefinedParams()));
+            Assert.Empty(domino.GetCustomParams().Data);
+        }
     }
 }

@@ -75,5 +75,16 @@ namespace Contracts.Tests
             Assert.False(new SnapshotLocator { SnapshotName = "s1", StorageSystemName = "svm1" }.IsSnapLocatorValid());
             Assert.False(new SnapshotLocator { StorageSystemName = "svm1", StorageVolumeName = "v1" }.IsSnapLocatorValid());
         }
+
+        [Fact]
+        public void SnapshotLogFormsTakeBracesAsText()
+        {
+            var restore = new RestoreSnapshotRequest("v1", "s1", "svm1", @"E:\{data}");
+            var removed = new RemoveSnapshotResponse(new List<RemoveSnapshotResult> { new RemoveSnapshotResult("v1", "s1", "svm1") { Message = "busy {owner}" } }, new SDMessage { Message = "failed {1}" });
+
+            Assert.Equal(@" -Path E:\{data} -Snapshot s1", restore.ToString());
+            Assert.Contains("Result: busy {owner}", removed.ToString());
+            Assert.Contains("Message=failed {1}", removed.ToString());
+        }
     }
 }

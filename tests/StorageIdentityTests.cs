@@ -122,5 +122,13 @@ namespace Contracts.Tests
             Assert.NotEqual(map, new SmSvmUuidMap("svm1", "abc-2"));
             Assert.False(map.Equals("svm1"));
         }
+
+        [Fact]
+        public void ResolveSvmWithoutInterfacesKeepsTheName()
+        {
+            var cluster = new SDStorageSystemId(new SDNetworkResourceId("cluster1"), "cluster-uuid", false, null, "u-1");
+
+            Assert.Equal("svm1", cluster.ResolveSVM("svm1"));
+        }
     }
 }

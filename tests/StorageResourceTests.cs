@@ -93,5 +93,17 @@ namespace Contracts.Tests
             Assert.Equal(2, response.StorageObjectGraphs.Count());
             Assert.Equal("SDGetActiveStoragesResponse : \r\n Error Message : down, Error Code : 3\r\n\tStorage footprint : HostResource : E:\\ StorageSystemResource : /vol/vol1/qt1", response.ToString());
         }
+
+        [Fact]
+        public void ResourcesEqualIgnoringCaseShareAHashSetEntry()
+        {
+            var resources = new System.Collections.Generic.HashSet<SDStorageResource>
+            {
+                new SDStorageResource { ResourceName = @"E:\Data", ResourceType = ResourceType.SDFileSystem },
+                new SDStorageResource { ResourceName = @"e:\data", ResourceType = ResourceType.SDFileSystem }
+            };
+
+            Assert.Single(resources);
+        }
     }
 }

@@ -67,5 +67,21 @@ namespace Contracts.Tests
 
             Assert.Null(stored);
         }
+
+        [Fact]
+        public void RequestWithoutUserClearsThePreviousRequest()
+        {
+            string user = null;
+            OnNewThread(() =>
+            {
+                ThreadLocalStorage.SetSmRequestBase(new SmRequest(MessageContractTests.ParentRequest()));
+                var request = new SmRequest();
+                request.UserOperationContext.User = null;
+                ThreadLocalStorage.SetSmRequestBase(request);
+                user = ThreadLocalStorage.UserName;
+            });
+
+            Assert.Equal(string.Empty, user);
+        }
     }
 }
