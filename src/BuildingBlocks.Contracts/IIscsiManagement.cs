@@ -1,3 +1,0 @@
-namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
-{
-}
