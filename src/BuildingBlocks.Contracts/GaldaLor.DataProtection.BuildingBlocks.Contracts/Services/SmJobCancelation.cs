@@ -78,7 +78,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         public SMResult NotifyAllObservers(long jobId)
         {
             SMResult result = new SMResult();
-            bool foundCanceleR = false;
+            bool foundCanceler = false;
             List<ISmCancelJobObserver> snapshot;
             lock (syncRoot)
                 snapshot = new List<ISmCancelJobObserver>(observers);
@@ -88,7 +88,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
                 {
                    Boolean Canceled = observer.Cancel(jobId);
                    if (Canceled)
-                       foundCanceleR = true; 
+                       foundCanceler = true; 
                 }
                 catch
                 {
@@ -96,7 +96,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
                 }
             }
 
-            if (!foundCanceleR)
+            if (!foundCanceler)
             { 
                 result._message = "No handler to cancel job Id:" + jobId.ToString();
             }
