@@ -71,9 +71,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         public override string ToString()
         {
-            var objDiskGroup = new SDDiskGroup();
-            var strDiskGroup = base.ToString();
-            return strDiskGroup;
+            return base.ToString();
         }
     }
 
