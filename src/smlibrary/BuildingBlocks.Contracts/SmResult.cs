@@ -18,8 +18,6 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         {
             _message = "";
             _errorCode = 0;
-
-            ErrorRecords = new List<SmErrorRecord>();
         }
 
         public SMResult(String _message, int _errorCode)
