@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
 using GaldaLor.DataProtection.BuildingBlocks.Contracts;
 using Xunit;
 
@@ -116,6 +119,18 @@ namespace Contracts.Tests
             Assert.Equal(new[] { SmSCSybasePolicy.SYBASE_MANIFEST }, Keys(sybase.GetPreDefinedParams()));
             Assert.Equal(new[] { SmSCMaxDBPolicy.SQLCLICMD }, Keys(maxDb.GetPreDefinedParams()));
             Assert.Empty(domino.GetCustomParams().Data);
+        }
+
+        [Fact]
+        public void MaxDBPolicyWritesItsLogWriterSetting()
+        {
+            var serializer = new DataContractSerializer(typeof(SmSCMaxDBPolicy));
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, new SmSCMaxDBPolicy { HandleLogWriter = PluginCreatorYesNoParameter.Y });
+
+                Assert.Contains("<HandleLogWriter>Y</HandleLogWriter>", Encoding.UTF8.GetString(stream.ToArray()));
+            }
         }
     }
 }

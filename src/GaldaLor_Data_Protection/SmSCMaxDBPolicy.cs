@@ -13,7 +13,6 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
 
         public static readonly string DBMCLICMD = "DBMCLICMD";
 
-        [DataMember(Order = 1)]
         public static readonly string HANDLE_LOGWRITER = "HANDLE_LOGWRITER";
 
         public static readonly string MAXDB_BG_SERVER_PREFIX = "MAXDB_BG_SERVER_PREFIX";
@@ -58,6 +57,7 @@ namespace GaldaLor.DataProtection.BuildingBlocks.Contracts
         /// <summary>
         /// HandleLogWriter
         /// </summary>
+        [DataMember(Order = 1)]
         public PluginCreatorYesNoParameter? HandleLogWriter
         {
             get
